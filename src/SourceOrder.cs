@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using _taltatia.Models;
+
+namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
+
+public partial class SourceOrder
+{
+    /// <summary>
+    /// Lookup of order sources; Orders lists the orders that refer to this source.
+    /// </summary>
+    public int sco_ID { get; set; }
+
+    public string sco_Libelle { get; set; }
+
+    public virtual ICollection<Order> Orders { get; } = new List<Order>();
+}

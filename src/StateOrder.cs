@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using _taltatia.Models;
+
+namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
+
+public partial class StateOrder
+{
+    /// <summary>
+    /// Lookup of order states; Orders lists the orders in this state.
+    /// </summary>
+    public int sto_ID { get; set; }
+
+    public string sto_Libelle { get; set; }
+
+    public virtual ICollection<Order> Orders { get; } = new List<Order>();
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using _taltatia.Models;
+
+namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
+
+public partial class SubLotManagementType
+{
+    /// <summary>
+    /// Lookup of sub-lot management types; Lojas lists the stores using each type.
+    /// </summary>
+    public int slm_ID { get; set; }
+
+    public string slm_Libelle { get; set; }
+
+    public virtual ICollection<Loja> Lojas { get; } = new List<Loja>();
+}
