@@ -1,5 +1,4 @@
 using System;
-using _taltatia.Models;
 
 namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
 

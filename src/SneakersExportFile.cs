@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using _taltatia.Models;
 
 namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
 

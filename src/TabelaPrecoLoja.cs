@@ -1,4 +1,3 @@
-using _taltatia.Models;
 
 namespace _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
 
