@@ -28,15 +28,16 @@ using (var update = new MELVATIA_Update5netContext(connectionString))
     Console.WriteLine(update.AtualizacaoArquivos.Include(a => a.Atualizacao).ToQueryString());
 }
 
+var now = DateTime.UtcNow;
 var token = new ApiToken
 {
     atk_ID = Guid.NewGuid(),
     atk_ID_ApiKey = 1,
     atk_Name = "example",
-    atk_IAT = DateTime.UtcNow,
-    atk_EXP = DateTime.UtcNow.AddHours(1),
-    atk_RefreshTokenIAT = DateTime.UtcNow,
-    atk_RefreshTokenEXP = DateTime.UtcNow.AddDays(1)
+    atk_IAT = now,
+    atk_EXP = now.AddHours(1),
+    atk_RefreshTokenIAT = now,
+    atk_RefreshTokenEXP = now.AddDays(1)
 };
 var json = token.Serialize();
 Console.WriteLine("-- ApiToken.Serialize()");
