@@ -83,13 +83,9 @@ public class TicketPeca
     /// </summary>
     public bool tkp_ReserveBloquante { get; set; }
     public string? tkp_Comment { get; set; }
-    /// <summary>
-    /// Peca and Ticket start as new empty objects rather than null; saving an item without
-    /// replacing them can make EF Core treat these as new rows to insert.
-    /// </summary>
-    public virtual Peca Peca { get; set; } = new Peca();
+    public virtual Peca Peca { get; set; } = null!;
     public virtual ICollection<TicketPecaObservacaoDefeito> TicketPecaObservacaoDefeitos { get; } = 
         new List<TicketPecaObservacaoDefeito>();
     public virtual ICollection<TicketPecaServico> TicketPecaServicos { get; } = new List<TicketPecaServico>();
-    public virtual Ticket Ticket { get; set; } = new Ticket();
+    public virtual Ticket Ticket { get; set; } = null!;
 }

@@ -2,7 +2,9 @@ using _taltatia.DB.Models.Cen.DbIdeAllegroCentral;
 using _taltatia.DB.Models.Cen.Maestro;
 using _taltatia.DB.Models.Cen.MELVATIA_Update5net;
 using _taltatia.DB.Models.Cen.Providers;
+using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace _taltatia.DB.Tests;
 
@@ -22,6 +24,7 @@ public class ContextTests
         Assert.Contains("CONSTRAINT [PK_ApiWebAuth] PRIMARY KEY ([awa_ID])", script);
         Assert.Equal("tri_Unidade", Assert.Single(context.Model.FindEntityType(typeof(Unidade))!.GetDeclaredTriggers()).GetDatabaseName());
         Assert.Null(context.Model.FindEntityType(typeof(Customizacao))!.FindPrimaryKey());
+        Assert.False(context.GetService<IDbContextOptions>().FindExtension<CoreOptionsExtension>()!.IsSensitiveDataLoggingEnabled);
     }
 
     [Fact]
@@ -46,11 +49,23 @@ public class ContextTests
     }
 
     [Fact]
-    public void UpdateContext_TakesOptionsOfItsOwnType()
+    public void OptionsConstructors_KeepTheInjectedConnection()
     {
-        var options = new DbContextOptionsBuilder<MELVATIA_Update5netContext>().UseSqlServer(ConnectionString).Options;
-        using var context = new MELVATIA_Update5netContext(options);
+        using var maestro = new DB_IDE_MaestroContext(new DbContextOptionsBuilder<DB_IDE_MaestroContext>().UseSqlServer(ConnectionString).Options);
+        using var logs = new DB_IDE_LogsContext(new DbContextOptionsBuilder<DB_IDE_LogsContext>().UseSqlServer(ConnectionString).Options);
+        using var update = new MELVATIA_Update5netContext(new DbContextOptionsBuilder<MELVATIA_Update5netContext>().UseSqlServer(ConnectionString).Options);
 
-        Assert.NotNull(context.Model.FindEntityType(typeof(AtualizacaoArquivo)));
+        Assert.All(new DbContext[] { maestro, logs, update }, context => Assert.Contains("Initial Catalog=ContextTests", context.Database.GetConnectionString()));
+        Assert.NotNull(update.Model.FindEntityType(typeof(AtualizacaoArquivo)));
+    }
+
+    [Fact]
+    public void DefaultConnections_CheckTheServerCertificate()
+    {
+        using var maestro = new DB_IDE_MaestroContext();
+        using var logs = new DB_IDE_LogsContext();
+        using var update = new MELVATIA_Update5netContext();
+
+        Assert.All(new DbContext[] { maestro, logs, update }, context => Assert.False(new SqlConnectionStringBuilder(context.Database.GetConnectionString()).TrustServerCertificate));
     }
 }

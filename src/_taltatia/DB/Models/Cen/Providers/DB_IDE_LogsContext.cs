@@ -14,7 +14,7 @@ public class DB_IDE_LogsContext : DbContext
 	/// Default target used whenever no other connection string is supplied; the constructor taking
 	/// a string replaces it before any query runs.
 	/// </summary>
-	public String ConnectionString = "Data Source=db-server.example;Initial Catalog=DB_LOGS;User ID=sa; Password=<password>;Trusted_Connection=true;TrustServerCertificate=true;Integrated Security=false;";
+	public String ConnectionString = "Data Source=db-server.example;Initial Catalog=DB_LOGS;User ID=sa; Password=<password>;Trusted_Connection=true;TrustServerCertificate=false;Integrated Security=false;";
 	public DB_IDE_LogsContext()
     {
     }
@@ -29,8 +29,8 @@ public class DB_IDE_LogsContext : DbContext
 	}
 
 	/// <summary>
-	/// Options built here still pass through OnConfiguring, which adds the SQL Server provider
-	/// again with the ConnectionString field.
+	/// Options built here keep their own provider and connection; OnConfiguring adds SQL Server
+	/// with the ConnectionString field only when they configure none.
 	/// </summary>
 	public DB_IDE_LogsContext(DbContextOptions<DB_IDE_LogsContext> options)
         : base(options)
@@ -38,12 +38,13 @@ public class DB_IDE_LogsContext : DbContext
     }
 
     /// <summary>
-    /// This runs for every constructor, so the ConnectionString field must already hold the
-    /// intended value by the time the first query or SaveChanges is issued.
+    /// This runs for every constructor; unless options already configure a provider, the
+    /// ConnectionString field must hold the intended value by the first query or SaveChanges.
     /// </summary>
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
     {
-        optionsBuilder.UseSqlServer(ConnectionString);
+        if (!optionsBuilder.IsConfigured)
+            optionsBuilder.UseSqlServer(ConnectionString);
     }
 
     public virtual DbSet<ApiKey> ApiKeys { get; set; } = null!;

@@ -28,20 +28,22 @@ public class DB_IDE_MaestroContext : DbContext
     }
     
     /// <summary>
-    /// Used when options come from dependency injection. OnConfiguring still runs afterwards and
-    /// calls UseSqlServer with the ConnectionString field, so that field decides which server is
-    /// used even on this path.
+    /// Used when options come from dependency injection. OnConfiguring still runs afterwards, but
+    /// leaves a provider configured in the options alone, so they decide which server is used.
     /// </summary>
     public DB_IDE_MaestroContext(DbContextOptions<DB_IDE_MaestroContext> options)
         : base(options)
     {
     }
     /// <summary>
-    /// Runs on every path, including the options constructor. A connection string passed in options
-    /// is therefore replaced by the field value.
+    /// Runs on every path, including the options constructor. The field value is used only when
+    /// the options configure no provider.
     /// </summary>
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
-   => optionsBuilder.UseSqlServer(ConnectionString).EnableSensitiveDataLogging();
+    {
+        if (!optionsBuilder.IsConfigured)
+            optionsBuilder.UseSqlServer(ConnectionString);
+    }
 
     public virtual DbSet<Franquia> Franquia { get; set; }
     public virtual DbSet<ISO> ISOs { get; set; }
