@@ -13,8 +13,7 @@ namespace _taltatia.DB.Models.Cen.Maestro
         {
             // Uses the runtime type, so the JSON includes the derived class's properties rather
             // than only the base ones.
-            var r = JsonSerializer.Serialize(this, GetType());
-            return r;
+            return JsonSerializer.Serialize(this, GetType());
         }
 
         /// <summary>
@@ -23,14 +22,13 @@ namespace _taltatia.DB.Models.Cen.Maestro
         /// </summary>
         public BaseDbObject Deserialize(string strObj)
         {
-            object? tObj = JsonSerializer.Deserialize(strObj, GetType());
-            return ((BaseDbObject)tObj!)!;
+            return (BaseDbObject)JsonSerializer.Deserialize(strObj, GetType())!;
         }
 
         /// <summary>
-        /// The result is cast without a check, so the JSON text "null" gives back null even though
+        /// The result is not checked, so the JSON text "null" gives back null even though
         /// the return type suggests otherwise.
         /// </summary>
-        public static T Deserializes<T>(string strObj) { return (T)JsonSerializer.Deserialize<T>(strObj)!; }
+        public static T Deserializes<T>(string strObj) { return JsonSerializer.Deserialize<T>(strObj)!; }
     }
 }
