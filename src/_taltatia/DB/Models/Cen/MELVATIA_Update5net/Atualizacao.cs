@@ -1,7 +1,5 @@
 namespace _taltatia.DB.Models.Cen.MELVATIA_Update5net
 {
-    using _taltatia.DB.Models.Cen.MELVATIA_Update5net;
-
     /// <summary>
     /// One update package; its files are loaded separately into Arquivos because that property is
     /// not mapped.

@@ -1,7 +1,5 @@
 namespace _taltatia.DB.Models.Cen.MELVATIA_Update5net
 {
-    using _taltatia.DB.Models.Cen.MELVATIA_Update5net;
-
     /// <summary>
     /// One file within an update package, keyed by the package code together with the file name.
     /// </summary>
