@@ -70,12 +70,12 @@ public class DB_IDE_LogsContext : DbContext
 
         // CreateApiObjectDef runs at the end of OnModelCreating, so any configuration it applies
         // to the same entity type comes after this call.
-        modelBuilder.Entity<_taltatia.DB.Models.Cen.Maestro.ApiWebAuth>(entity =>
+        modelBuilder.Entity<ApiWebAuth>(entity =>
         {
             entity.HasNoKey();
         });
 
-        modelBuilder.Entity<_taltatia.DB.Models.Cen.Maestro.Franquia>(entity =>
+        modelBuilder.Entity<Franquia>(entity =>
         {
             // Franchise codes are supplied by the caller; with ValueGeneratedNever, inserting a
             // duplicate code fails at the primary key rather than getting a new number.
@@ -147,7 +147,7 @@ public class DB_IDE_LogsContext : DbContext
                 .HasConstraintName("FK_Franquia_ISO");
         });
 
-        modelBuilder.Entity<_taltatia.DB.Models.Cen.Maestro.ISO>(entity =>
+        modelBuilder.Entity<ISO>(entity =>
         {
             entity.HasKey(e => e.iso_Codigo);
 
